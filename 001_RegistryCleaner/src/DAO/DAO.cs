@@ -258,4 +258,40 @@ namespace DAO
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         global::DAO.Index CreateIndex([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] [global::System.Runtime.InteropServices.Optional] [global::System.Runtime.InteropServices.In] object Name);
     }
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("0000000A-0000-0010-8000-00AA006D2EA4")]
+    [global::System.Runtime.InteropServices.TypeIdentifier]
+    public interface _DAO
+    {
+    }
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("000000A0-0000-0010-8000-00AA006D2EA4")]
+    [global::System.Runtime.InteropServices.TypeIdentifier]
+    public interface _Collection
+    {
+    }
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("000000A2-0000-0010-8000-00AA006D2EA4")]
+    [global::System.Runtime.InteropServices.TypeIdentifier]
+    public interface _DynaCollection : global::DAO._Collection
+    {
+    }
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("00000049-0000-0010-8000-00AA006D2EA4")]
+    [global::System.Runtime.InteropServices.TypeIdentifier]
+    public interface TableDef : global::DAO._TableDef
+    {
+    }
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("00000051-0000-0010-8000-00AA006D2EA4")]
+    [global::System.Runtime.InteropServices.TypeIdentifier]
+    public interface Field
+    {
+    }
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("00000059-0000-0010-8000-00AA006D2EA4")]
+    [global::System.Runtime.InteropServices.TypeIdentifier]
+    public interface Index : global::DAO._Index
+    {
+    }
 }
