@@ -14,7 +14,7 @@ namespace DeteleTasks
                 // checks that the task exists.
                 if (taskService.GetTask("ACP Init") != null)
                 {
-                    taskService.RootFolder.DeleteTask("ACP init", true);
+                    taskService.RootFolder.DeleteTask("ACP Init", true);
                 }
                 if (taskService.GetTask("Advanced Cleaner Pro") != null)
                 {
