@@ -11,7 +11,7 @@ namespace RegistryCleaner
         private extern static global::System.UIntPtr GetProcAddress(global::System.IntPtr hModule, string procName);
 
         [global::System.Runtime.InteropServices.DllImport("kernel32")]
-        private extern static bool IsWow64Process(global::System.IntPtr hProcess, ref bool wow64Prcess);
+        private extern static bool IsWow64Process(global::System.IntPtr hProcess, ref bool wow64Process);
 
         [global::System.Runtime.InteropServices.DllImport("kernel32.dll", CharSet = global::System.Runtime.InteropServices.CharSet.Auto, SetLastError = true)]
         private extern static global::System.IntPtr GetCurrentProcess();
@@ -23,7 +23,6 @@ namespace RegistryCleaner
         /// </summary>
         public static bool IsWindows64()
         {
-            var rv = false;
             bool result;
             // An 8-byte pointer means this is a 64-bit process, which can only run on a 64-bit OS,
             // so no further check is needed.
@@ -33,7 +32,7 @@ namespace RegistryCleaner
             }
             else
             {
-                bool flag = false;
+                bool isWow64 = false;
                 // IsWow64Process is looked up before it is called so that a kernel32 without that
                 // export gives false instead of an EntryPointNotFoundException.
                 if (DoesWin32MethodExist("kernel32.dll", "IsWow64Process"))
@@ -42,19 +41,19 @@ namespace RegistryCleaner
                     // here.
                     var process = GetCurrentProcess();
                     // A 32-bit process running under WOW64 means the OS is 64-bit. If the call
-                    // fails, flag is not trusted and the result falls through to false.
-                    if (IsWow64Process(process, ref flag))
+                    // fails, isWow64 is not trusted and the result falls through to false.
+                    if (IsWow64Process(process, ref isWow64))
                     {
-                        if (flag)
+                        if (isWow64)
                         {
                             return true;
                         }
                     }
-                    result = rv;
+                    result = false;
                 }
                 else
                 {
-                    result = rv;
+                    result = false;
                 }
             }
             return result;
